@@ -52,8 +52,8 @@ namespace KendoAutoComplete.Controllers
         public JsonResult GetInts()
         {
             // A missing value converts to 0, so only user 0 comes back.
-            var autocompleteValue = Convert.ToInt32(this.Request.Params["filter[filters][0][value]"]);
-            return this.Json(this.GenerateData().Where(s => s.Id == autocompleteValue).ToList());
+            var isNumber = int.TryParse(this.Request.Params["filter[filters][0][value]"] ?? "0", out int autocompleteValue);
+            return this.Json(this.GenerateData().Where(s => isNumber && s.Id == autocompleteValue).ToList());
         }
 
         private IEnumerable<UserVM> GenerateData()
